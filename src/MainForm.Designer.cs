@@ -71,6 +71,7 @@ namespace BriviNia
             this.toolStripButtonLatestNews.Name = "toolStripButtonLatestNews";
             this.toolStripButtonLatestNews.Size = new System.Drawing.Size(104, 36);
             this.toolStripButtonLatestNews.Text = "Latest News";
+            this.toolStripButtonLatestNews.Click += new System.EventHandler(this.toolStripButtonLatestNews_Click);
             // 
             // toolStripButtonAnnouncements
             // 
@@ -78,6 +79,7 @@ namespace BriviNia
             this.toolStripButtonAnnouncements.Name = "toolStripButtonAnnouncements";
             this.toolStripButtonAnnouncements.Size = new System.Drawing.Size(126, 36);
             this.toolStripButtonAnnouncements.Text = "Announcements";
+            this.toolStripButtonAnnouncements.Click += new System.EventHandler(this.toolStripButtonAnnouncements_Click);
             // 
             // toolStripDropDownButtonExpiring
             // 
@@ -96,6 +98,7 @@ namespace BriviNia
             this.toolStripMenuItemExpiringAnnouncements.Name = "toolStripMenuItemExpiringAnnouncements";
             this.toolStripMenuItemExpiringAnnouncements.Size = new System.Drawing.Size(180, 22);
             this.toolStripMenuItemExpiringAnnouncements.Text = "Announcements";
+            this.toolStripMenuItemExpiringAnnouncements.Click += new System.EventHandler(this.toolStripMenuItemExpiringAnnouncements_Click);
             // 
             // toolStripMenuItemExpiringSupportNotices
             // 
@@ -103,6 +106,7 @@ namespace BriviNia
             this.toolStripMenuItemExpiringSupportNotices.Name = "toolStripMenuItemExpiringSupportNotices";
             this.toolStripMenuItemExpiringSupportNotices.Size = new System.Drawing.Size(180, 22);
             this.toolStripMenuItemExpiringSupportNotices.Text = "Support Notices";
+            this.toolStripMenuItemExpiringSupportNotices.Click += new System.EventHandler(this.toolStripMenuItemExpiringSupportNotices_Click);
             // 
             // toolStripMenuItemExpiringLatestNews
             // 
@@ -110,6 +114,7 @@ namespace BriviNia
             this.toolStripMenuItemExpiringLatestNews.Name = "toolStripMenuItemExpiringLatestNews";
             this.toolStripMenuItemExpiringLatestNews.Size = new System.Drawing.Size(180, 22);
             this.toolStripMenuItemExpiringLatestNews.Text = "Latest News";
+            this.toolStripMenuItemExpiringLatestNews.Click += new System.EventHandler(this.toolStripMenuItemExpiringLatestNews_Click);
             // 
             // toolStripButtonDownload
             // 
@@ -117,6 +122,7 @@ namespace BriviNia
             this.toolStripButtonDownload.Name = "toolStripButtonDownload";
             this.toolStripButtonDownload.Size = new System.Drawing.Size(97, 36);
             this.toolStripButtonDownload.Text = "Download";
+            this.toolStripButtonDownload.Click += new System.EventHandler(this.toolStripButtonDownload_Click);
             // 
             // labelOnlineID
             // 
