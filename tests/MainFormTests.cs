@@ -62,12 +62,17 @@ namespace BriviNia.Tests
             return form;
         }
 
-        private static ToolStripItem Item(Form form, string name)
+        // The tool strip's items and the Expiring drop-down's items (Mono's Items.Find does not search drop-downs).
+        private static ToolStripItem[] Items(Form form)
         {
-            // Mono's Items.Find does not search drop-down items, so the Expiring drop-down is searched on its own.
             var items = ((ToolStrip)form.Controls.Find("toolStripMain", true).Single()).Items;
             var expiring = (ToolStripDropDownItem)items.Find("toolStripDropDownButtonExpiring", false).Single();
-            return items.Find(name, false).Concat(expiring.DropDownItems.Find(name, false)).Single();
+            return items.Cast<ToolStripItem>().Concat(expiring.DropDownItems.Cast<ToolStripItem>()).ToArray();
+        }
+
+        private static ToolStripItem Item(Form form, string name)
+        {
+            return Items(form).Single(item => item.Name == name);
         }
 
         private static ListView List(Form form)
@@ -92,10 +97,8 @@ namespace BriviNia.Tests
             using (var form = new MainForm())
             {
                 form.Show();
-                var toolStrip = (ToolStrip)form.Controls.Find("toolStripMain", true).Single();
-                var expiring = (ToolStripDropDownItem)toolStrip.Items.Find("toolStripDropDownButtonExpiring", false).Single();
-                var items = toolStrip.Items.Cast<ToolStripItem>().Concat(expiring.DropDownItems.Cast<ToolStripItem>()).ToList();
-                Assert.Equal(7, items.Count);
+                var items = Items(form);
+                Assert.Equal(7, items.Length);
                 Assert.All(items, item => Assert.NotNull(item.Image));
             }
         }
