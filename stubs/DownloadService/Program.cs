@@ -12,9 +12,9 @@ namespace DownloadServiceStub
         static void Main(string[] args)
         {
             var address = args.Length > 0 ? args[0] : "http://localhost:8733/DownloadService";
-            var dataFolder = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "data");
-            DownloadService.Open(address, Path.GetFullPath(dataFolder));
-            Console.WriteLine("Download service stand-in at " + address + ", serving " + Path.GetFullPath(dataFolder));
+            var dataFolder = Path.GetFullPath(args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "data"));
+            DownloadService.Open(address, dataFolder);
+            Console.WriteLine("Download service stand-in at " + address + ", serving " + dataFolder);
             Thread.Sleep(Timeout.Infinite);
         }
     }
